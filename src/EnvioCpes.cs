@@ -139,6 +139,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
                     objListCabecera.Clear();
                     objListDetalle.Clear();
                     objListCreditoCuota.Clear();
+                    objListAnticipo.Clear();
                 }
             }
         }
