@@ -5,7 +5,7 @@
 #                    mono-service, which calls OnStart as the Windows service manager would.
 set -e
 cd "$(dirname "$0")"
-command -v mono >/dev/null || { apt-get update && apt-get install -y mono-complete; }
+command -v mono >/dev/null || { apt-get update && DEBIAN_FRONTEND=noninteractive apt-get install -y mono-complete; }
 pg_ctlcluster 15 main status >/dev/null || pg_ctlcluster 15 main start
 consulta() { su postgres -c "psql -qtAc \"$1\""; }
 [ "$(consulta "SELECT 1 FROM pg_roles WHERE rolname = 'prisatro'")" = 1 ] || consulta "CREATE ROLE prisatro LOGIN PASSWORD 'prisatro'"
