@@ -16,6 +16,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
         private System.Timers.Timer DBTimer = new System.Timers.Timer();
         private string sProgramacion = ConfigurationManager.AppSettings["programacion"];
         private string sIntervalo = ConfigurationManager.AppSettings["intervalo"];
+        private string sUltimoEnvio = "";
 
         public SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS()
         {
@@ -47,6 +48,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
         private void Proceso(object source, ElapsedEventArgs e)
         {
             string horaActual = DateTime.Now.ToString("HH:mm");
+            string sMinutoActual = DateTime.Now.ToString("yyyy-MM-dd ") + horaActual;
             if (sProgramacion.Trim().Length > 0)
             {
                 string[] Lsprogramacion = sProgramacion.Split(Convert.ToChar(";"));
@@ -55,21 +57,35 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
                     // This is an exact text match against HH:mm. Entries need a two-digit 24-hour
                     // form with no spaces; for example, "08:00;14:30" matches at 08:00 and at
                     // 14:30.
-                    if (hora.Equals(horaActual))
+                    // A pass that ends without an exception is not run again within the same minute.
+                    if (hora.Equals(horaActual) && !sMinutoActual.Equals(sUltimoEnvio))
                     {
                         DBTimer.Stop();
-                        EnvioCpes.EnvioCpesPortal(); // Generacion de cpe
-                        Thread.Sleep(8000);
-                        DBTimer.Start();
+                        try
+                        {
+                            EnvioCpes.EnvioCpesPortal(); // Generacion de cpe
+                            sUltimoEnvio = sMinutoActual;
+                        }
+                        finally
+                        {
+                            Thread.Sleep(8000);
+                            DBTimer.Start();
+                        }
                     }
                 }
             }
             else
             {
                 DBTimer.Stop();
-                EnvioCpes.EnvioCpesPortal(); // Generacion de cpe
-                Thread.Sleep(8000);
-                DBTimer.Start();
+                try
+                {
+                    EnvioCpes.EnvioCpesPortal(); // Generacion de cpe
+                }
+                finally
+                {
+                    Thread.Sleep(8000);
+                    DBTimer.Start();
+                }
             }
         }
 

@@ -6,6 +6,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.ServiceProcess;
+using System.Threading;
 using Xunit;
 
 namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS.Tests
@@ -32,6 +33,41 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS.Tests
                 Assert.False(Esperar(() => !Pendiente(1), 3));
             using (new Anfitrion(DateTime.Now.ToString("HH:mm") + ";" + DateTime.Now.AddMinutes(1).ToString("HH:mm"), bIniciar: true))
                 Assert.True(Esperar(() => !Pendiente(1), 15));
+        }
+
+        [Fact]
+        public void ModoProgramadoEnviaUnaVezPorMinutoListado()
+        {
+            Esperar(() => DateTime.Now.Second < 30, 35); // the minute must outlast the pass, its pause and the wait below
+            using (new Anfitrion(DateTime.Now.ToString("HH:mm"), bIniciar: true))
+            {
+                Assert.True(Esperar(() => !Pendiente(1), 5));
+                Cabecera(2, "C001");
+                Assert.False(Esperar(() => !Pendiente(2), 12));
+            }
+        }
+
+        [Fact]
+        public void UnPaseQueFallaNoDetieneElTemporizador()
+        {
+            foreach (string sProgramacion in new[] { "", DateTime.Now.ToString("HH:mm") + ";" + DateTime.Now.AddMinutes(1).ToString("HH:mm") })
+            {
+                Ejecutar("UPDATE FAC_CABECERA_INTER SET FLAG_CARGA = 0");
+                Ejecutar("ALTER TABLE CLIENTE_PORTAL RENAME TO CLIENTE_PORTAL_AUSENTE"); // the clients' query throws
+                try
+                {
+                    using (new Anfitrion(sProgramacion, bIniciar: true))
+                    {
+                        Thread.Sleep(3000);
+                        Ejecutar("ALTER TABLE CLIENTE_PORTAL_AUSENTE RENAME TO CLIENTE_PORTAL");
+                        Assert.True(Esperar(() => !Pendiente(1), 15), "programacion: " + sProgramacion);
+                    }
+                }
+                finally
+                {
+                    Ejecutar("ALTER TABLE IF EXISTS CLIENTE_PORTAL_AUSENTE RENAME TO CLIENTE_PORTAL");
+                }
+            }
         }
 
         [Fact]
