@@ -48,9 +48,9 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
         private void Proceso(object source, ElapsedEventArgs e)
         {
             string horaActual = DateTime.Now.ToString("HH:mm");
-            string sMinutoActual = DateTime.Now.ToString("yyyy-MM-dd ") + horaActual;
             if (sProgramacion.Trim().Length > 0)
             {
+                string sMinutoActual = DateTime.Now.ToString("yyyy-MM-dd ") + horaActual;
                 string[] Lsprogramacion = sProgramacion.Split(Convert.ToChar(";"));
                 foreach (string hora in Lsprogramacion)
                 {
