@@ -51,8 +51,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
             if (sProgramacion.Trim().Length > 0)
             {
                 string sMinutoActual = DateTime.Now.ToString("yyyy-MM-dd ") + horaActual;
-                string[] Lsprogramacion = sProgramacion.Split(Convert.ToChar(";"));
-                foreach (string hora in Lsprogramacion)
+                foreach (string hora in sProgramacion.Split(';'))
                 {
                     // This is an exact text match against HH:mm. Entries need a two-digit 24-hour
                     // form with no spaces; for example, "08:00;14:30" matches at 08:00 and at
