@@ -39,7 +39,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
             // 
             // serviceInstaller1
             // 
-            this.serviceInstaller1.ServiceName = GetConfigurationValue("servicio"); ;
+            this.serviceInstaller1.ServiceName = GetConfigurationValue("servicio");
             this.serviceInstaller1.StartType = System.ServiceProcess.ServiceStartMode.Automatic;
 
             this.Installers.AddRange(new System.Configuration.Install.Installer[] {
@@ -56,8 +56,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
 
         private string GetConfigurationValue(string key)
         {
-            System.Configuration.Configuration configuration = null;
-            configuration = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Reflection.Assembly.GetAssembly(typeof(ProjectInstaller)).Location);
+            System.Configuration.Configuration configuration = System.Configuration.ConfigurationManager.OpenExeConfiguration(System.Reflection.Assembly.GetAssembly(typeof(ProjectInstaller)).Location);
             if (configuration.AppSettings.Settings[key] != null)
             {
                 return configuration.AppSettings.Settings[key].Value;
