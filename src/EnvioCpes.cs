@@ -52,7 +52,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
             // The logged count is the number of rows returned. An empty table means the loop body
             // never runs and the pass ends without any web call.
             objCarga.ConsultaClientesPortal_BL(ref dtClientes);
-            ClsLog.Debug("CANT. CLIENTES " + Convert.ToString(dtClientes.Rows.Count));
+            ClsLog.Debug("CANT. CLIENTES " + dtClientes.Rows.Count);
 
             // Clients are handled one after another, with at most one web call per client.
             foreach (DataRow rowCliente in dtClientes.Rows)
@@ -201,17 +201,17 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
                 objCabecera.TXT_SUSTENTO = objListCabecera[iConvert_Cpe].TXT_SUSTENTO;
                 // The portal receives text in year-month-day order with a 24-hour clock. For
                 // example, a time of 3:05 PM is sent as 15:05:00 after the date part.
-                objCabecera.FEC_EMIS = Convert.ToDateTime(objListCabecera[iConvert_Cpe].FEC_EMIS).ToString("yyyy-MM-dd HH:mm:ss");
+                objCabecera.FEC_EMIS = objListCabecera[iConvert_Cpe].FEC_EMIS.ToString("yyyy-MM-dd HH:mm:ss");
                 objCabecera.HORA_EMIS = objListCabecera[iConvert_Cpe].HORA_EMIS;
                 // Same text format as FEC_EMIS.
-                objCabecera.FEC_RECP_DOC1 = Convert.ToDateTime(objListCabecera[iConvert_Cpe].FEC_RECP_DOC1).ToString("yyyy-MM-dd HH:mm:ss");
+                objCabecera.FEC_RECP_DOC1 = objListCabecera[iConvert_Cpe].FEC_RECP_DOC1.ToString("yyyy-MM-dd HH:mm:ss");
                 objCabecera.FLAG_NUM_INT = objListCabecera[iConvert_Cpe].FLAG_NUM_INT;
                 objCabecera.FLAG_ENVIO_BOLETAS = objListCabecera[iConvert_Cpe].FLAG_ENVIO_BOLETAS;
                 objCabecera.COD_IDEN_CB = objListCabecera[iConvert_Cpe].COD_IDEN_CB;
                 objCabecera.COD_IDEN_RD = objListCabecera[iConvert_Cpe].COD_IDEN_RD;
                 objCabecera.COD_IDEN_COM_BAJA = objListCabecera[iConvert_Cpe].COD_IDEN_COM_BAJA;
                 // FEC_GENER_BAJA, like FEC_EMIS_REF and FEC_VENCI, keeps its source form. Unlike
-                // FEC_EMIS, it does not go through Convert.ToDateTime and the fixed pattern.
+                // FEC_EMIS, it does not go through the fixed pattern.
                 objCabecera.FEC_GENER_BAJA = objListCabecera[iConvert_Cpe].FEC_GENER_BAJA;
                 objCabecera.TXT_CORREO_ADQUIRIENTE = objListCabecera[iConvert_Cpe].TXT_CORREO_ADQUIRIENTE;
                 objCabecera.FLAG_CORREO = objListCabecera[iConvert_Cpe].FLAG_CORREO;
@@ -346,7 +346,7 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
                 objDetalle.MONTO_CUOTA = objListCreditoCuota[iConvert_Det].MONTO_CUOTA;
                 objDetalle.NUM_CUOTA = objListCreditoCuota[iConvert_Det].NUM_CUOTA;
                 // For example, an instalment due at midnight is sent with the time part 00:00:00.
-                objDetalle.FECHA_CUOTA = Convert.ToDateTime(objListCreditoCuota[iConvert_Det].FECHA_CUOTA2).ToString("yyyy-MM-dd HH:mm:ss");
+                objDetalle.FECHA_CUOTA = objListCreditoCuota[iConvert_Det].FECHA_CUOTA2.ToString("yyyy-MM-dd HH:mm:ss");
                 objListCreditoCuotaWS.Add(objDetalle);
             }
         }
