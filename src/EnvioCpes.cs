@@ -341,13 +341,13 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
         {
             for (int iConvert_Det = 0; iConvert_Det < objListCreditoCuota.Count; iConvert_Det++)
             {
-                WS.WS_FAC_CREDITO_CUOTA_INTER_BE objDetalle = new WS.WS_FAC_CREDITO_CUOTA_INTER_BE();
-                objDetalle.NUM_CPE = objListCreditoCuota[iConvert_Det].NUM_CPE;
-                objDetalle.MONTO_CUOTA = objListCreditoCuota[iConvert_Det].MONTO_CUOTA;
-                objDetalle.NUM_CUOTA = objListCreditoCuota[iConvert_Det].NUM_CUOTA;
+                WS.WS_FAC_CREDITO_CUOTA_INTER_BE objCreditoCuota = new WS.WS_FAC_CREDITO_CUOTA_INTER_BE();
+                objCreditoCuota.NUM_CPE = objListCreditoCuota[iConvert_Det].NUM_CPE;
+                objCreditoCuota.MONTO_CUOTA = objListCreditoCuota[iConvert_Det].MONTO_CUOTA;
+                objCreditoCuota.NUM_CUOTA = objListCreditoCuota[iConvert_Det].NUM_CUOTA;
                 // For example, an instalment due at midnight is sent with the time part 00:00:00.
-                objDetalle.FECHA_CUOTA = objListCreditoCuota[iConvert_Det].FECHA_CUOTA2.ToString("yyyy-MM-dd HH:mm:ss");
-                objListCreditoCuotaWS.Add(objDetalle);
+                objCreditoCuota.FECHA_CUOTA = objListCreditoCuota[iConvert_Det].FECHA_CUOTA2.ToString("yyyy-MM-dd HH:mm:ss");
+                objListCreditoCuotaWS.Add(objCreditoCuota);
             }
         }
 
