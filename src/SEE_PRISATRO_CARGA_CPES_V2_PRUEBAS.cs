@@ -47,10 +47,11 @@ namespace SEE_PRISATRO_CARGA_CPES_V2_PRUEBAS
 
         private void Proceso(object source, ElapsedEventArgs e)
         {
-            string horaActual = DateTime.Now.ToString("HH:mm");
+            DateTime dtAhora = DateTime.Now;
+            string horaActual = dtAhora.ToString("HH:mm");
             if (sProgramacion.Trim().Length > 0)
             {
-                string sMinutoActual = DateTime.Now.ToString("yyyy-MM-dd ") + horaActual;
+                string sMinutoActual = dtAhora.ToString("yyyy-MM-dd HH:mm");
                 foreach (string hora in sProgramacion.Split(';'))
                 {
                     // This is an exact text match against HH:mm. Entries need a two-digit 24-hour
