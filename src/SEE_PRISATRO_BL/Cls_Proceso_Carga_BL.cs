@@ -83,10 +83,11 @@ namespace SEE_PRISATRO_BL
                 new NpgsqlDataAdapter(cmd).Fill(dt);
             }
             List<T> objLista = new List<T>();
+            var propiedades = typeof(T).GetProperties();
             foreach (DataRow row in dt.Rows)
             {
                 T objEntidad = new T();
-                foreach (var propiedad in typeof(T).GetProperties())
+                foreach (var propiedad in propiedades)
                 {
                     if (row[propiedad.Name] != DBNull.Value)
                         propiedad.SetValue(objEntidad, Convert.ChangeType(row[propiedad.Name], propiedad.PropertyType));
